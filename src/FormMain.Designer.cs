@@ -1045,6 +1045,7 @@ namespace BaseballClient
             this.UpdStats.Visible = false;
             this.UpdStats.KeyDown += new System.Windows.Forms.KeyEventHandler(this.UpdStats_KeyDown);
             this.UpdStats.Leave += new System.EventHandler(this.UpdStats_Leave);
+            this.UpdStats.ValueChanged += new System.EventHandler(this.UpdStats_ValueChanged);
             // 
             // CboInning
             // 
@@ -1111,6 +1112,7 @@ namespace BaseballClient
             this.gridSummary.Size = new System.Drawing.Size(314, 56);
             this.gridSummary.TabIndex = 0;
             this.gridSummary.TabStop = false;
+            this.gridSummary.Leave += new System.EventHandler(this.gridSummary_Leave);
             // 
             // column2
             // 
@@ -1906,7 +1908,7 @@ namespace BaseballClient
 
 			FormStartUp dlgStartUp = new FormStartUp();
 			String strIPAddress = Globals.IPaddress;
-			String strPortNumber = Globals.Port;
+			String strPortNumber = Globals.Port.ToString();
 
 			if (dlgStartUp.ShowDialog() == DialogResult.OK)
 			{
@@ -1930,6 +1932,7 @@ namespace BaseballClient
 			m_bIniting = true;
 
 			Globals.ClientID = System.Guid.NewGuid().ToString();
+			Globals.LeaguePath = Globals.LeaguesFolder + Globals.League + "\\";
 			Globals.InitLeaguePaths();
 			Utils.ReadPreferences();
 
@@ -3781,7 +3784,7 @@ namespace BaseballClient
 						}
 						comboBoxVTeam.Items.Add(strFullName);
 						comboBoxHTeam.Items.Add(strFullName);
-						m_teams.Add(new Team(strFullName, strName, strCode, strCity, strNickname));
+						m_teams.Add(new Team(strFullName, strCode, strName, strCity, strNickname));
 					}
 				}
 			}
