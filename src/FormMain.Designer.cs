@@ -3015,7 +3015,7 @@ namespace BaseballClient
 		private void BtnMsgEdit_Click(object sender, EventArgs e)
 		{
 			saveMsgs();
-			Process.Start("Notepad.exe", Globals.BugMsgsFile);
+			Process.Start("Notepad.exe", "\"" + Globals.BugMsgsFile + "\"");
 		}
 
 		private void BtnMsgRefresh_Click(object sender, EventArgs e)

@@ -17,6 +17,13 @@ namespace BaseballServer
 		private bool m_opened, m_bugOn, m_bigScoreOn;
 		private string m_msg;
 
+		public ScorebugServer()
+		{
+			// The state before the first pitch: inning 1, the visitors batting.
+			inning = 1;
+			vAtBat = true;
+		}
+
 		public override object InitializeLifetimeService() { return null; }
 
 		public bool Open( string strClientID, ref string strErrMsg )

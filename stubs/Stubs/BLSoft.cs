@@ -49,7 +49,7 @@ namespace BLSoft
 		{
 			if (!File.Exists( CurrentLogFile ))
 				Log( "Log opened" );
-			Process.Start( "Notepad.exe", CurrentLogFile );
+			Process.Start( "Notepad.exe", "\"" + CurrentLogFile + "\"" );
 		}
 
 		public static void ClearCurrentLog()

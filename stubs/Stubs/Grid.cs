@@ -363,7 +363,27 @@ namespace Xceed.Grid
 			{
 				if (c != this && c.Visible && c.Enabled && c.Bounds.IntersectsWith( RectangleToParent( CurrentRow ) ))
 				{
-					c.Focus();
+					// After the grid's own focus change is done; the editor's text is selected, so typing replaces it.
+					BeginInvoke( (MethodInvoker)delegate
+					{
+						c.Focus();
+						UpDownBase upDown = c as UpDownBase;
+						if (upDown != null)
+						{
+							// Mono's up-down box may take the next typed text as its own and not read it into
+							// Value; its text set anew through its text box counts as the user's.
+							foreach (Control box in upDown.Controls)
+							{
+								if (box is TextBoxBase)
+								{
+									string text = box.Text;
+									box.Text = string.Empty;
+									box.Text = text;
+								}
+							}
+							upDown.Select( 0, upDown.Text.Length );
+						}
+					} );
 					return;
 				}
 			}

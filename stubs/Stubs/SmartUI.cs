@@ -243,7 +243,13 @@ namespace Xceed.SmartUI.Controls.StatusBar
 
 		public DateTimePanel()
 		{
-			m_timer.Tick += delegate { Text = DateTime.Now.ToString( m_format ); };
+			m_timer.Tick += delegate
+			{
+				if (Item.IsDisposed || (Item.Owner != null && Item.Owner.IsDisposed))
+					m_timer.Dispose();
+				else
+					Text = DateTime.Now.ToString( m_format );
+			};
 			m_timer.Start();
 			Text = DateTime.Now.ToString( m_format );
 		}
