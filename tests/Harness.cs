@@ -153,7 +153,7 @@ namespace BaseballScorebug.Tests
 			FormMain form = new FormMain();
 			s_answers.Remove("FormInitPrefs");
 			form.Show();
-			Pump(() => Get<Xceed.SmartUI.Controls.StatusBar.Panel>(form, "StatusPanel").Text != "Ready", 10000);
+			Pump(() => form.IsDisposed || Status(form) != "Ready", 10000);
 			return form;
 		}
 
