@@ -80,7 +80,7 @@ namespace BaseballScorebug.Tests
 				finally
 				{
 					s_answers.Clear();
-					foreach (Form f in new List<Form>(Application.OpenForms.Count > 0 ? ToList(Application.OpenForms) : new List<Form>()))
+					foreach (Form f in ToList(Application.OpenForms))
 						f.Dispose();
 					foreach (IChannel channel in ChannelServices.RegisteredChannels)
 						ChannelServices.UnregisterChannel(channel);

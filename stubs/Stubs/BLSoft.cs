@@ -79,45 +79,50 @@ namespace BLSoft
 			return File.Exists( m_path ) ? new List<string>( File.ReadAllLines( m_path ) ) : new List<string>();
 		}
 
-		private string Read( string section, string key )
+		/// <summary>The line of the key in the section, or -1; sectionEnd is the line after the section's last entry, or -1.</summary>
+		private static int Find( List<string> lines, string section, string key, out int sectionEnd )
 		{
 			string current = null;
-			foreach (string raw in ReadLines())
-			{
-				string line = raw.Trim();
-				if (line.StartsWith( "[" ) && line.EndsWith( "]" ))
-					current = line.Substring( 1, line.Length - 2 );
-				else if (current == section && line.IndexOf( '=' ) > 0 && line.Substring( 0, line.IndexOf( '=' ) ).Trim() == key)
-					return line.Substring( line.IndexOf( '=' ) + 1 );
-			}
-			return null;
-		}
-
-		private void Write( string section, string key, string value )
-		{
-			List<string> lines = ReadLines();
-			string current = null;
-			int sectionEnd = -1;
+			sectionEnd = -1;
 			for (int i = 0; i < lines.Count; i++)
 			{
 				string line = lines[i].Trim();
 				if (line.StartsWith( "[" ) && line.EndsWith( "]" ))
 					current = line.Substring( 1, line.Length - 2 );
 				else if (current == section && line.IndexOf( '=' ) > 0 && line.Substring( 0, line.IndexOf( '=' ) ).Trim() == key)
-				{
-					lines[i] = key + "=" + value;
-					Save( lines );
-					return;
-				}
+					return i;
 				if (current == section && line.Length > 0)
 					sectionEnd = i + 1;
 			}
-			if (sectionEnd < 0)
+			return -1;
+		}
+
+		private string Read( string section, string key )
+		{
+			List<string> lines = ReadLines();
+			int sectionEnd;
+			int i = Find( lines, section, key, out sectionEnd );
+			return i < 0 ? null : lines[i].Trim().Substring( lines[i].Trim().IndexOf( '=' ) + 1 );
+		}
+
+		private void Write( string section, string key, string value )
+		{
+			List<string> lines = ReadLines();
+			int sectionEnd;
+			int i = Find( lines, section, key, out sectionEnd );
+			if (i >= 0)
 			{
-				lines.Add( "[" + section + "]" );
-				sectionEnd = lines.Count;
+				lines[i] = key + "=" + value;
 			}
-			lines.Insert( sectionEnd, key + "=" + value );
+			else
+			{
+				if (sectionEnd < 0)
+				{
+					lines.Add( "[" + section + "]" );
+					sectionEnd = lines.Count;
+				}
+				lines.Insert( sectionEnd, key + "=" + value );
+			}
 			Save( lines );
 		}
 

@@ -243,6 +243,11 @@ namespace Xceed.Grid
 		public void BeginInit() { }
 		public void EndInit() { Invalidate(); }
 
+		private int BorderWidth
+		{
+			get { return BorderStyle == BorderStyle.None ? 0 : 1; }
+		}
+
 		private List<Column> VisibleColumns()
 		{
 			List<Column> list = new List<Column>( Columns );
@@ -252,7 +257,7 @@ namespace Xceed.Grid
 
 		private int RowTop( DataRow row )
 		{
-			int top = (BorderStyle == BorderStyle.None ? 0 : 1) + HeaderHeight * FixedHeaderRows.Count;
+			int top = BorderWidth + HeaderHeight * FixedHeaderRows.Count;
 			foreach (DataRow r in DataRows)
 			{
 				if (r == row)
@@ -264,7 +269,7 @@ namespace Xceed.Grid
 
 		private Rectangle ColumnBounds( Column column, int top, int height )
 		{
-			int left = (BorderStyle == BorderStyle.None ? 0 : 1) + SelectorWidth;
+			int left = BorderWidth + SelectorWidth;
 			foreach (Column c in VisibleColumns())
 			{
 				if (c == column)
@@ -291,7 +296,7 @@ namespace Xceed.Grid
 		{
 			Graphics g = e.Graphics;
 			g.Clear( BackColor );
-			int border = BorderStyle == BorderStyle.None ? 0 : 1;
+			int border = BorderWidth;
 			int top = border;
 			foreach (ColumnManagerRow header in FixedHeaderRows)
 			{
