@@ -82,10 +82,15 @@ namespace BaseballScorebug.Tests
 					s_answers.Clear();
 					foreach (Form f in ToList(Application.OpenForms))
 						f.Dispose();
-					foreach (IChannel channel in ChannelServices.RegisteredChannels)
-						ChannelServices.UnregisterChannel(channel);
+					UnregisterChannels();
 				}
 			});
+		}
+
+		static void UnregisterChannels()
+		{
+			foreach (IChannel channel in ChannelServices.RegisteredChannels)
+				ChannelServices.UnregisterChannel(channel);
 		}
 
 		static List<Form> ToList(FormCollection forms)
@@ -155,6 +160,22 @@ namespace BaseballScorebug.Tests
 			form.Show();
 			Pump(() => form.IsDisposed || Status(form) != "Ready", 10000);
 			return form;
+		}
+
+		/// <summary>Runs Program.Main as the program starts; false when its message loop still runs after ms.</summary>
+		public static bool RunMain(int ms)
+		{
+			bool ended = true;
+			UnregisterChannels();
+			System.Windows.Forms.Timer watchdog = new System.Windows.Forms.Timer { Interval = ms };
+			watchdog.Tick += (s, e) => { ended = false; watchdog.Stop(); throw new TimeoutException(); };
+			watchdog.Start();
+			try { typeof(FormMain).Assembly.GetType("BaseballClient.Program").GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null); }
+			catch (TargetInvocationException ex) when (ex.InnerException is TimeoutException) { }
+			watchdog.Dispose();
+			// Application.Run leaves a plain context behind, which would run the later tests' workers on the thread pool.
+			SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+			return ended;
 		}
 
 		/// <summary>Lets the program run until the condition holds, or the time is up.</summary>

@@ -190,10 +190,11 @@ namespace BaseballScorebug.Tests
 			form.Dispose();
 
 			typeof(Globals).TypeInitializer.Invoke(null, null);
+			Answer("FormStartUp", Fill("TxtIPAddress", "127.0.0.1", "NudPort", port, "ChkOffline", false));
 			Answer("MessageBoxForm", No);
-			form = Start(false, "TxtIPAddress", "127.0.0.1", "NudPort", port);
-			Pump(() => form.IsDisposed);
-			Assert.True(form.IsDisposed);
+			Seen.Clear();
+			Assert.True(RunMain(15000), "Program.Main still runs after No");
+			Assert.Contains("Connection refused", Seen.Last());
 		});
 
 		[Fact]
