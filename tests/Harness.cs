@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Reflection;
+using System.Runtime.InteropServices;
 using System.Runtime.ExceptionServices;
 using System.Runtime.Remoting.Channels;
 using System.Threading;
@@ -224,8 +225,23 @@ namespace BaseballScorebug.Tests
 			Xceed.Grid.GridControl grid = Get<Xceed.Grid.GridControl>(form, "gridSummary");
 			Xceed.Grid.DataCell cell = ((Xceed.Grid.DataRow)grid.DataRows[row]).Cells[field];
 			System.Drawing.Rectangle r = cell.ClientRectangleToGrid(cell.ClientRectangle);
-			typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-				.Invoke(grid, new object[] { new MouseEventArgs(MouseButtons.Left, 1, r.X + r.Width / 2, r.Y + r.Height / 2, 0) });
+			IntPtr at = (IntPtr)(((r.Y + r.Height / 2) << 16) | (r.X + r.Width / 2));
+			foreach (int msg in new[] { 0x201, 0x202 }) // WM_LBUTTONDOWN, WM_LBUTTONUP
+				typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(grid, new object[] { Message.Create(grid.Handle, msg, (IntPtr)1, at) });
+		}
+
+		[DllImport("libX11")] static extern IntPtr XOpenDisplay(IntPtr name);
+		[DllImport("libX11")] static extern int XSetInputFocus(IntPtr display, IntPtr window, int revertTo, IntPtr time);
+		[DllImport("libX11")] static extern int XCloseDisplay(IntPtr display);
+
+		/// <summary>Types into the window as the keyboard gives it, once the window has the X input focus that a window manager would give it.</summary>
+		public static void Type(Form form, string keys)
+		{
+			IntPtr display = XOpenDisplay(IntPtr.Zero);
+			XSetInputFocus(display, form.Handle, 2, IntPtr.Zero);
+			XCloseDisplay(display);
+			SendKeys.SendWait(keys);
 		}
 
 		public static string LeagueFolder(string league = "JALROTOR")

@@ -198,6 +198,21 @@ namespace BaseballScorebug.Tests
 		});
 
 		[Fact]
+		public void SummaryGridTakesTheNumberTypedIntoEachCellInTurn() => Run(() =>
+		{
+			FormMain form = Start();
+			NumericUpDown stats = Get<NumericUpDown>(form, "UpdStats");
+			foreach (var (row, field, typed) in new[] { (0, "hits", "7"), (0, "errors", "1"), (1, "hits", "9"), (1, "errors", "2") })
+			{
+				ClickCell(form, row, field);
+				Pump(() => stats.ContainsFocus);
+				Type(form, typed);
+				Type(form, "{ENTER}");
+				Assert.Equal(typed, Cell(form, row, field));
+			}
+		});
+
+		[Fact]
 		public void RadarGunPortThatDoesNotExistIsLogged() => Run(() =>
 		{
 			FormMain form = Start();

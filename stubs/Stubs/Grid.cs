@@ -219,8 +219,6 @@ namespace Xceed.Grid
 			RowSelectorPane = new RowSelectorPane { BackColor = SystemColors.Control };
 			BackColor = Color.White;
 			SetStyle( ControlStyles.AllPaintingInWmPaint | ControlStyles.OptimizedDoubleBuffer | ControlStyles.UserPaint | ControlStyles.ResizeRedraw, true );
-			// A click starts an edit without taking the focus; the form moves the focus itself.
-			SetStyle( ControlStyles.Selectable, false );
 		}
 
 		public List<Column> Columns { get; private set; }
@@ -336,7 +334,10 @@ namespace Xceed.Grid
 			}
 		}
 
-		/// <summary>A click makes the row current and, on a column that is not ReadOnly, starts editing that cell.</summary>
+		/// <summary>
+		/// A click makes the row current and, on a column that is not ReadOnly, starts editing that cell. The click has
+		/// selected the grid first, so an edit box that kept the focus after the last edit lets it go before this one.
+		/// </summary>
 		protected override void OnMouseDown( MouseEventArgs e )
 		{
 			base.OnMouseDown( e );
@@ -352,46 +353,49 @@ namespace Xceed.Grid
 					Invalidate();
 					DataCell cell = row.Cells[c.FieldName];
 					if (!c.ReadOnly && cell != null)
+					{
 						row.BeginEdit( cell );
+						foreach (Control editor in Parent.Controls)
+						{
+							if (editor != this && editor.Visible && editor.Bounds.IntersectsWith( RectangleToParent( row ) ))
+							{
+								editor.EnabledChanged -= Editor_EnabledChanged;
+								editor.EnabledChanged += Editor_EnabledChanged;
+							}
+						}
+					}
 					return;
 				}
 			}
 		}
 
-		/// <summary>While a cell is being edited, the focus goes on to the edit box the form lays over it.</summary>
-		protected override void OnGotFocus( EventArgs e )
+		/// <summary>The edit box the form lays over the cell being edited gets the keyboard each time the form enables it.</summary>
+		private void Editor_EnabledChanged( object sender, EventArgs e )
 		{
-			base.OnGotFocus( e );
-			if (CurrentRow == null || !CurrentRow.IsBeingEdited || Parent == null)
+			Control c = (Control)sender;
+			if (!c.Enabled || !c.Visible || CurrentRow == null || !CurrentRow.IsBeingEdited || !c.Bounds.IntersectsWith( RectangleToParent( CurrentRow ) ))
 				return;
-			foreach (Control c in Parent.Controls)
+			// After the form's own focus change is done; the editor's text is selected, so typing replaces it.
+			BeginInvoke( (MethodInvoker)delegate
 			{
-				if (c != this && c.Visible && c.Enabled && c.Bounds.IntersectsWith( RectangleToParent( CurrentRow ) ))
+				c.Focus();
+				UpDownBase upDown = c as UpDownBase;
+				if (upDown != null)
 				{
-					// After the grid's own focus change is done; the editor's text is selected, so typing replaces it.
-					BeginInvoke( (MethodInvoker)delegate
+					// Mono's up-down box may take the next typed text as its own and not read it into
+					// Value; its text set anew through its text box counts as the user's.
+					foreach (Control box in upDown.Controls)
 					{
-						c.Focus();
-						UpDownBase upDown = c as UpDownBase;
-						if (upDown != null)
+						if (box is TextBoxBase)
 						{
-							// Mono's up-down box may take the next typed text as its own and not read it into
-							// Value; its text set anew through its text box counts as the user's.
-							foreach (Control box in upDown.Controls)
-							{
-								if (box is TextBoxBase)
-								{
-									string text = box.Text;
-									box.Text = string.Empty;
-									box.Text = text;
-								}
-							}
-							upDown.Select( 0, upDown.Text.Length );
+							string text = box.Text;
+							box.Text = string.Empty;
+							box.Text = text;
 						}
-					} );
-					return;
+					}
+					upDown.Select( 0, upDown.Text.Length );
 				}
-			}
+			} );
 		}
 
 		private Rectangle RectangleToParent( DataRow row )
