@@ -355,13 +355,11 @@ namespace Xceed.Grid
 					if (!c.ReadOnly && cell != null)
 					{
 						row.BeginEdit( cell );
+						// Editor_EnabledChanged itself picks the edit box laid over the cell.
 						foreach (Control editor in Parent.Controls)
 						{
-							if (editor != this && editor.Visible && editor.Bounds.IntersectsWith( RectangleToParent( row ) ))
-							{
-								editor.EnabledChanged -= Editor_EnabledChanged;
-								editor.EnabledChanged += Editor_EnabledChanged;
-							}
+							editor.EnabledChanged -= Editor_EnabledChanged;
+							editor.EnabledChanged += Editor_EnabledChanged;
 						}
 					}
 					return;
@@ -373,7 +371,7 @@ namespace Xceed.Grid
 		private void Editor_EnabledChanged( object sender, EventArgs e )
 		{
 			Control c = (Control)sender;
-			if (!c.Enabled || !c.Visible || CurrentRow == null || !CurrentRow.IsBeingEdited || !c.Bounds.IntersectsWith( RectangleToParent( CurrentRow ) ))
+			if (c == this || !c.Enabled || !c.Visible || CurrentRow == null || !CurrentRow.IsBeingEdited || !c.Bounds.IntersectsWith( RectangleToParent( CurrentRow ) ))
 				return;
 			// After the form's own focus change is done; the editor's text is selected, so typing replaces it.
 			BeginInvoke( (MethodInvoker)delegate
