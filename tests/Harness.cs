@@ -191,8 +191,6 @@ namespace BaseballScorebug.Tests
 			Application.DoEvents();
 		}
 
-		public static void Pump(int ms) { Pump(() => false, ms); }
-
 		/// <summary>A field of an object (the form's controls, XPr's state).</summary>
 		public static T Get<T>(object o, string field)
 		{
