@@ -281,7 +281,7 @@ namespace BaseballClient
             // menuItemExit
             // 
             this.menuItemExit.ForeColor = System.Drawing.Color.Black;
-            this.menuItemExit.Shortcut = System.Windows.Forms.Shortcut.Alt4;
+            this.menuItemExit.Shortcut = System.Windows.Forms.Shortcut.AltF4;
             this.menuItemExit.Text = "E&xit";
             this.menuItemExit.Click += new Xceed.SmartUI.SmartItemClickEventHandler(this.menuItemExit_Click);
             // 
@@ -2941,7 +2941,7 @@ namespace BaseballClient
 
 			if (intOuts > 2)
 			{
-				buttonSideOut.PerformClick();
+				buttonSideOut_Click(buttonSideOut, EventArgs.Empty);
 				return;
 			}
 

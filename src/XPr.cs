@@ -580,7 +580,8 @@ namespace BaseballClient
 		private bool m_animateOff = true;
 		public bool animateOff
 		{
-			get; set;
+			get { return m_animateOff; }
+			set { m_animateOff = value; }
 		}
 
 		public bool animateOn
@@ -596,7 +597,8 @@ namespace BaseballClient
 
 		public bool animateOffScorebug
 		{
-			get; set;
+			get { return m_animateOffScorebug; }
+			set { m_animateOffScorebug = value; }
 		}
 
 		private bool m_animateOffStats = true;
@@ -607,7 +609,8 @@ namespace BaseballClient
 
 		public bool animateOffStats
 		{
-			get; set;
+			get { return m_animateOffStats; }
+			set { m_animateOffStats = value; }
 		}
 	}
 }
