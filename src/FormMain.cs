@@ -99,9 +99,6 @@ namespace BaseballClient
 			}
 
 			FormStartUp dlgStartUp = new FormStartUp();
-			String strIPAddress = Globals.IPaddress;
-			String strPortNumber = Globals.Port.ToString();
-
 			if (dlgStartUp.ShowDialog() == DialogResult.OK)
 			{
 				s_bStartupOK = true;
@@ -527,7 +524,6 @@ namespace BaseballClient
 		private void comboBoxVTeam_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int selIndex = comboBoxVTeam.SelectedIndex;
-			string strFullName = Globals.VTeam;
 			Globals.VTeam = comboBoxVTeam.Text;
 			Globals.VTeamShort = m_teams[selIndex].code;
 
@@ -543,7 +539,6 @@ namespace BaseballClient
 		private void comboBoxHTeam_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			int selIndex = comboBoxHTeam.SelectedIndex;
-			string strFullName = Globals.HTeam;
 			Globals.HTeam = comboBoxHTeam.Text;
 			Globals.HTeamShort = m_teams[selIndex].code;
 
@@ -1507,7 +1502,7 @@ namespace BaseballClient
 				string strMsg = "Unable to connect to BaseballBug Server.\n";
 				if (e.Result != null)
 				{
-					strMsg += ((string) e.Result) + "\n\n";
+					strMsg += e.Result + "\n\n";
 				}
 
 				DialogResult dlg = MessageBox.Show(strMsg + "Work in Offline mode?", Application.ProductName, MessageBoxButtons.YesNo, MessageBoxIcon.Stop);
@@ -1538,7 +1533,7 @@ namespace BaseballClient
 		{ 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[0]).Cells["team"].Value = value; 
+				gridSummary.DataRows[0].Cells["team"].Value = value; 
 			} 
 		}
 
@@ -1546,7 +1541,7 @@ namespace BaseballClient
 		{ 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[1]).Cells["team"].Value = value;
+				gridSummary.DataRows[1].Cells["team"].Value = value;
 			} 
 		}
 
@@ -1554,7 +1549,7 @@ namespace BaseballClient
 		{ 
 			get 
 			{ 
-				object o = ((DataRow)gridSummary.DataRows[0]).Cells["runs"].Value;
+				object o = gridSummary.DataRows[0].Cells["runs"].Value;
 				if (o != null)
 				{
 					int intValue = 0;
@@ -1565,7 +1560,7 @@ namespace BaseballClient
 			} 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[0]).Cells["runs"].Value = value.ToString();
+				gridSummary.DataRows[0].Cells["runs"].Value = value.ToString();
 			} 
 		}
 
@@ -1573,7 +1568,7 @@ namespace BaseballClient
 		{ 
 			get 
 			{ 
-				object o = ((DataRow)gridSummary.DataRows[1]).Cells["runs"].Value;
+				object o = gridSummary.DataRows[1].Cells["runs"].Value;
 				if (o != null)
 				{
 					int intValue = 0;
@@ -1584,7 +1579,7 @@ namespace BaseballClient
 			} 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[1]).Cells["runs"].Value = value.ToString();
+				gridSummary.DataRows[1].Cells["runs"].Value = value.ToString();
 			} 
 		}
 
@@ -1592,7 +1587,7 @@ namespace BaseballClient
 		{ 
 			get 
 			{ 
-				object o = ((DataRow)gridSummary.DataRows[0]).Cells["hits"].Value;
+				object o = gridSummary.DataRows[0].Cells["hits"].Value;
 				if (o != null)
 				{
 					int intValue = 0;
@@ -1603,7 +1598,7 @@ namespace BaseballClient
 			} 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[0]).Cells["hits"].Value = value.ToString();
+				gridSummary.DataRows[0].Cells["hits"].Value = value.ToString();
 			} 
 		}
 
@@ -1611,7 +1606,7 @@ namespace BaseballClient
 		{ 
 			get 
 			{ 
-				object o = ((DataRow)gridSummary.DataRows[1]).Cells["hits"].Value;
+				object o = gridSummary.DataRows[1].Cells["hits"].Value;
 				if (o != null)
 				{
 					int intValue = 0;
@@ -1622,7 +1617,7 @@ namespace BaseballClient
 			} 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[1]).Cells["hits"].Value = value.ToString();
+				gridSummary.DataRows[1].Cells["hits"].Value = value.ToString();
 			} 
 		}
 
@@ -1630,7 +1625,7 @@ namespace BaseballClient
 		{ 
 			get 
 			{ 
-				object o = ((DataRow)gridSummary.DataRows[0]).Cells["errors"].Value;
+				object o = gridSummary.DataRows[0].Cells["errors"].Value;
 				if (o != null)
 				{
 					int intValue = 0;
@@ -1641,7 +1636,7 @@ namespace BaseballClient
 			} 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[0]).Cells["errors"].Value = value.ToString();
+				gridSummary.DataRows[0].Cells["errors"].Value = value.ToString();
 			} 
 		}
 
@@ -1649,7 +1644,7 @@ namespace BaseballClient
 		{ 
 			get 
 			{ 
-				object o = ((DataRow)gridSummary.DataRows[1]).Cells["errors"].Value;
+				object o = gridSummary.DataRows[1].Cells["errors"].Value;
 				if (o != null)
 				{
 					int intValue = 0;
@@ -1660,7 +1655,7 @@ namespace BaseballClient
 			} 
 			set 
 			{ 
-				((DataRow)gridSummary.DataRows[1]).Cells["errors"].Value = value.ToString();
+				gridSummary.DataRows[1].Cells["errors"].Value = value.ToString();
 			} 
 		}
 
@@ -1744,7 +1739,7 @@ namespace BaseballClient
 				else if (decFraction > 0.2001)
 				{
 					decFraction = 0.0;
-					if ((decimal)intWhole < upd.Maximum)
+					if (intWhole < upd.Maximum)
 					{
 						intWhole ++;
 					}

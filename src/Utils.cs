@@ -39,10 +39,7 @@ namespace BaseballClient
 				HttpChannel channel = new HttpChannel( 0 );
 				ChannelServices.RegisterChannel( channel, false );
 
-				Type t = typeof( IBaseballRemote );
-				Object obj = RemotingServices.Connect( t, "http://" + Globals.IPaddress + ":" + Globals.Port.ToString() + "/BaseballServer" );
-				IBaseballRemote xpr = ( IBaseballRemote )obj;
-				return xpr;
+				return ( IBaseballRemote )RemotingServices.Connect( typeof( IBaseballRemote ), "http://" + Globals.IPaddress + ":" + Globals.Port.ToString() + "/BaseballServer" );
 			}
 			catch (Exception ex)
 			{
@@ -83,8 +80,7 @@ namespace BaseballClient
 		/// </summary>
 		public static string GetStopBits( PortController.StopBitsValue stopBits )
 		{
-			PortController.StopBitsValue e = stopBits;
-			switch (e)
+			switch (stopBits)
 			{
 				case PortController.StopBitsValue.One:
 					return "One";
@@ -134,8 +130,7 @@ namespace BaseballClient
 
 		public static string GetParity( PortController.ParityValue parity )
 		{
-			PortController.ParityValue e = parity;
-			switch (e)
+			switch (parity)
 			{
 				case PortController.ParityValue.None:
 					return "None";
