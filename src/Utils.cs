@@ -29,7 +29,7 @@ namespace BaseballClient
 		}
 
 		//	#####################################################################
-		//	Acquire the singleton IBaseballServer object
+		//	Acquire the singleton IBaseballRemote object
 		//	#####################################################################
 		public static IBaseballRemote GetRemoteObject()
 		{
